@@ -2,7 +2,6 @@ using System;
 using Volo.Abp.MultiTenancy;
 
  
- using Volo.Abp.Timing;
 using System.ComponentModel.DataAnnotations;
 using Volo.Abp;
 using Volo.Abp.Domain.Entities;

@@ -1,0 +1,9 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.ComponentManagement
+{
+    public class ComponentManagementDomainSharedModule : AbpModule
+    {
+
+    }
+}
