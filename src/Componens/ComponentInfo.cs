@@ -46,13 +46,13 @@ namespace Zalvotia.Ics.ComponentManagement.Componens
         /// <summary>
         /// Every field is assigned as given, with no validation or length check.
         /// </summary>
-        public ComponentInfo(Guid id, Guid? tenantId, string name, string code, string remark, Guid? yardlId, Guid? pedestalId, Guid? storageId, ComponentInfoState state):base(id)
+        public ComponentInfo(Guid id, Guid? tenantId, string name, string code, string remark, Guid? yardId, Guid? pedestalId, Guid? storageId, ComponentInfoState state):base(id)
         {
            TenantId = tenantId;
            Name = name;
            Code = code;
            Remark = remark;
-           YardId = yardlId;
+           YardId = yardId;
            PedestalId = pedestalId;
             StorageId = storageId;
             State = state;
