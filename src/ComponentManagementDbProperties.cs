@@ -12,7 +12,7 @@ namespace Zalvotia.Ics.ComponentManagement
         /// Code is capped at 64 chars, Name at 256, Remark at 1024 through MaxLength on
         /// ComponentInfo.
         /// </summary>
-        public const int MaxLenght_Code = 64;
+        public const int MaxLength_Code = 64;
         public const int MaxLength_Name = 256;
         public const int MaxLength_Text = 1024;
 

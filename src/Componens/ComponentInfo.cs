@@ -19,7 +19,7 @@ namespace Zalvotia.Ics.ComponentManagement.Componens
         [MaxLength(ComponentManagementDbProperties.MaxLength_Name)]
         public string Name { get; set; }
 
-        [MaxLength(ComponentManagementDbProperties.MaxLenght_Code)]
+        [MaxLength(ComponentManagementDbProperties.MaxLength_Code)]
         public string Code { get; set; }
 
         [MaxLength(ComponentManagementDbProperties.MaxLength_Text)]
